@@ -1,0 +1,8 @@
+namespace taldario.LicenseValidator.Data
+{
+    public enum NonceGenerator
+    {
+        Online,
+        Local
+    }
+}
