@@ -1,0 +1,7 @@
+namespace taldario.LicenseValidator.Tools
+{
+    public interface INonce
+    {
+        string GenerateRandomString();
+    }
+}
